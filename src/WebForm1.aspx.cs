@@ -26,7 +26,7 @@ namespace Sample_Transliteration
 
         protected void btnFloatingKeyboard_Click(object sender, EventArgs e)
         {
-            CurSelectedLang = DropDownLangList.SelectedValue.ToString();
+            CurSelectedLang = DropDownLangList.SelectedValue;
             GistTransServerControl1.OpenFltKeyboard(CurSelectedLang);
 
         }
@@ -34,7 +34,7 @@ namespace Sample_Transliteration
 
         protected void DropDownLangList_TextChanged(object sender, EventArgs e)
         {
-            CurSelectedLang = DropDownLangList.SelectedValue.ToString();
+            CurSelectedLang = DropDownLangList.SelectedValue;
             GistTransServerControl1.setDestLanguage(CurSelectedLang);
         }
     }

@@ -24,7 +24,7 @@ namespace Sample_Transliteration
 
         protected void btnFloatingKeyboard_Click(object sender, EventArgs e)
         {
-            CurSelectedLang = DropLangList.SelectedValue.ToString();
+            CurSelectedLang = DropLangList.SelectedValue;
             GistTransServerControl1.OpenFltKeyboard(CurSelectedLang);
 
         }
@@ -32,7 +32,7 @@ namespace Sample_Transliteration
 
         protected void DropLangList_TextChanged(object sender, EventArgs e)
         {
-            CurSelectedLang = DropLangList.SelectedValue.ToString();
+            CurSelectedLang = DropLangList.SelectedValue;
             GistTransServerControl1.setDestLanguage(CurSelectedLang);
         }
     }
